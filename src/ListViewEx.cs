@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
@@ -61,7 +62,7 @@ namespace LanvoNia.org_Desktop_Tool
                 PlaceEmbeddedControls();
         }
 
-        protected override void OnResize(System.EventArgs e)
+        protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
             PlaceEmbeddedControls();
