@@ -10,22 +10,10 @@ namespace LanvoNiaDesktopTool.Tests
     [Collection("Site")]
     public class FileExtensionDetailsTests
     {
-        private static FileExtensionDetails Start(string FileName)
-        {
-            FileExtensionDetails Window = new FileExtensionDetails(Path.Combine(Path.GetTempPath(), FileName));
-            Window.Show();
-            return Window;
-        }
-
-        private static ProgramDetails Row(FileExtensionDetails Window, int Index)
-        {
-            return (ProgramDetails)SiteFixture.Find<ListViewEx>(Window, "ProgramList").GetEmbeddedControl(0, Index);
-        }
-
         [Fact]
         public void StartOnAFileShowsItsExtensionAndCancelCloses()
         {
-            FileExtensionDetails Window = Start("sample.cab");
+            FileExtensionDetails Window = SiteFixture.Start("sample.cab");
 
             Assert.Equal("Open CAB File", SiteFixture.Find<Label>(Window, "OpenExtension").Text);
             Assert.Equal("Open CAB File - lanvonia.org", Window.Text);
@@ -40,10 +28,10 @@ namespace LanvoNiaDesktopTool.Tests
         [Fact]
         public void ProgramListHasARowPerProgramAndAClickSelectsOnlyOne()
         {
-            FileExtensionDetails Window = Start("sample.cab");
+            FileExtensionDetails Window = SiteFixture.Start("sample.cab");
             ListViewEx List = SiteFixture.Find<ListViewEx>(Window, "ProgramList");
-            ProgramDetails First = Row(Window, 0);
-            ProgramDetails Second = Row(Window, 1);
+            ProgramDetails First = SiteFixture.Row(Window, 0);
+            ProgramDetails Second = SiteFixture.Row(Window, 1);
 
             Assert.Equal(2, List.Items.Count);
             Assert.Equal("CabViewer 2.1", First.NameAndVersion);
@@ -66,7 +54,7 @@ namespace LanvoNiaDesktopTool.Tests
         [Fact]
         public void ArrowsPageThroughExtensionsOfOneNameAndWrapAround()
         {
-            FileExtensionDetails Window = Start("sample.dat");
+            FileExtensionDetails Window = SiteFixture.Start("sample.dat");
             ListViewEx List = SiteFixture.Find<ListViewEx>(Window, "ProgramList");
             Label ExtensionName = SiteFixture.Find<Label>(Window, "ExtensionName");
             Assert.Equal("Generic Data File", ExtensionName.Text);
@@ -91,7 +79,7 @@ namespace LanvoNiaDesktopTool.Tests
         [Fact]
         public void UnknownExtensionShowsTheMessageAndSearchLinks()
         {
-            FileExtensionDetails Window = Start("sample.xyz");
+            FileExtensionDetails Window = SiteFixture.Start("sample.xyz");
             LinkLabel LinkGoogle = SiteFixture.Find<LinkLabel>(Window, "LinkGoogle");
 
             Assert.Equal("No Information Available", SiteFixture.Find<Label>(Window, "OpenExtension").Text);
@@ -109,7 +97,7 @@ namespace LanvoNiaDesktopTool.Tests
         [Fact]
         public void ExtensionWithoutProgramsShowsThePanelWhoseLinkOpensItsPage()
         {
-            FileExtensionDetails Window = Start("sample.pps");
+            FileExtensionDetails Window = SiteFixture.Start("sample.pps");
             LinkLabel NoProgramsLink = SiteFixture.Find<LinkLabel>(Window, "NoProgramsLink");
 
             Assert.True(SiteFixture.Find<Panel>(Window, "NoProgramsPanel").Visible);
@@ -124,12 +112,12 @@ namespace LanvoNiaDesktopTool.Tests
         [Fact]
         public void DetailsRowsAndHelpOpenTheirSitePages()
         {
-            FileExtensionDetails Window = Start("sample.cab");
+            FileExtensionDetails Window = SiteFixture.Start("sample.cab");
 
             string Url = "http://" + SiteFixture.Domain + "/file-extensions/cab/1";
             Assert.Equal(Url, SiteFixture.OpenedUrl(Url, () => SiteFixture.Raise(SiteFixture.Find<Label>(Window, "ExtensionName"), "OnDoubleClick", EventArgs.Empty)));
             Url = "http://" + SiteFixture.Domain + "/programs/archivepacker";
-            Assert.Equal(Url, SiteFixture.OpenedUrl(Url, () => SiteFixture.Raise(SiteFixture.Find<Label>(Row(Window, 1), "ProgramName"), "OnDoubleClick", EventArgs.Empty)));
+            Assert.Equal(Url, SiteFixture.OpenedUrl(Url, () => SiteFixture.Raise(SiteFixture.Find<Label>(SiteFixture.Row(Window, 1), "ProgramName"), "OnDoubleClick", EventArgs.Empty)));
             Url = "http://" + SiteFixture.Domain + "/help/desktop-tool-instructions?help";
             Assert.Equal(Url, SiteFixture.OpenedUrl(Url, () => SiteFixture.Find<Button>(Window, "Help").PerformClick()));
             Window.Close();

@@ -62,16 +62,14 @@ namespace LanvoNiaDesktopTool.Tests
         {
             string Written = Path.GetTempFileName();
             Registry.CurrentUser.CreateSubKey(StandInKey + @"\CabViewer").SetValue("Path", "\"" + InstallViewer(Written) + "\\viewer.exe\" \"%1\"");
-            string File = Path.Combine(Path.GetTempPath(), "my sample.cab");
-            FileExtensionDetails Window = new FileExtensionDetails(File);
-            Window.Show();
-            ProgramDetails CabViewer = (ProgramDetails)SiteFixture.Find<ListViewEx>(Window, "ProgramList").GetEmbeddedControl(0, 0);
+            FileExtensionDetails Window = SiteFixture.Start("my sample.cab");
+            ProgramDetails CabViewer = SiteFixture.Row(Window, 0);
             SiteFixture.PumpUntil(() => CabViewer.Installed);
 
             SiteFixture.Find<Button>(Window, "Open").PerformClick();
 
-            SiteFixture.PumpUntil(() => System.IO.File.ReadAllText(Written).Length > 0);
-            Assert.Equal(File, System.IO.File.ReadAllText(Written).Trim());
+            SiteFixture.PumpUntil(() => File.ReadAllText(Written).Length > 0);
+            Assert.Equal(Path.Combine(Path.GetTempPath(), "my sample.cab"), File.ReadAllText(Written).Trim());
             Assert.True(Window.IsDisposed);
             Registry.CurrentUser.DeleteSubKeyTree(StandInKey);
         }
@@ -79,10 +77,9 @@ namespace LanvoNiaDesktopTool.Tests
         // Clicks a program's Download link and returns what the dialog says once it is done.
         private static string Download(string Extension, string SetupFile)
         {
-            FileExtensionDetails Window = new FileExtensionDetails(Path.Combine(Path.GetTempPath(), "sample." + Extension));
-            Window.Show();
-            ProgramDetails Program = (ProgramDetails)SiteFixture.Find<ListViewEx>(Window, "ProgramList").GetEmbeddedControl(0, 0);
-            System.IO.File.Delete(Path.Combine(Path.GetTempPath(), SetupFile));
+            FileExtensionDetails Window = SiteFixture.Start("sample." + Extension);
+            ProgramDetails Program = SiteFixture.Row(Window, 0);
+            File.Delete(Path.Combine(Path.GetTempPath(), SetupFile));
 
             string Status = null;
             Stopwatch Watch = Stopwatch.StartNew();
@@ -111,7 +108,7 @@ namespace LanvoNiaDesktopTool.Tests
         {
             string Status = Download("cab", "cabviewer-setup.exe");
 
-            Assert.Equal(System.IO.File.ReadAllBytes("setup/cabviewer-setup.exe"), System.IO.File.ReadAllBytes(Path.Combine(Path.GetTempPath(), "cabviewer-setup.exe")));
+            Assert.Equal(File.ReadAllBytes("setup/cabviewer-setup.exe"), File.ReadAllBytes(Path.Combine(Path.GetTempPath(), "cabviewer-setup.exe")));
             // The stand-in's setup is no program, so its start fails, and says so.
             Assert.NotEqual("Downloading...", Status);
             Assert.DoesNotContain("remote server", Status);

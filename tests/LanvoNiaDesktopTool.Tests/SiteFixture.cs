@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using LanvoNia.org_Desktop_Tool;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -39,6 +40,19 @@ namespace LanvoNiaDesktopTool.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        // Starts the program on a file as Windows does, in the temp folder.
+        public static FileExtensionDetails Start(string FileName)
+        {
+            FileExtensionDetails Window = new FileExtensionDetails(Path.Combine(Path.GetTempPath(), FileName));
+            Window.Show();
+            return Window;
+        }
+
+        public static ProgramDetails Row(FileExtensionDetails Window, int Index)
+        {
+            return (ProgramDetails)Find<ListViewEx>(Window, "ProgramList").GetEmbeddedControl(0, Index);
         }
 
         public static T Find<T>(Control Parent, string Name) where T : Control
