@@ -11,7 +11,7 @@ namespace LanvoNia.org_Desktop_Tool
     public partial class DownloadDialog : Form
     {
         private WebClient Client = new WebClient();
-        private string SetupFileURL;
+        private Uri SetupFileURL;
         private string SetupFilePath;
 
         public DownloadDialog(Image Icon, string NameAndVersion, string SetupFileURL)
@@ -20,9 +20,9 @@ namespace LanvoNia.org_Desktop_Tool
 
             ProgramIcon.Image = Icon;
             ProgramName.Text = NameAndVersion;
-            this.SetupFileURL = SetupFileURL;
+            this.SetupFileURL = new Uri(SetupFileURL);
             // The setup keeps the file name that the URL gives it, in the temp folder.
-            SetupFilePath = Path.Combine(Path.GetTempPath(), Path.GetFileName(new Uri(SetupFileURL).LocalPath));
+            SetupFilePath = Path.Combine(Path.GetTempPath(), Path.GetFileName(this.SetupFileURL.LocalPath));
 
             Client.DownloadProgressChanged += Client_DownloadProgressChanged;
             Client.DownloadFileCompleted += Client_DownloadFileCompleted;
@@ -30,7 +30,7 @@ namespace LanvoNia.org_Desktop_Tool
 
         private void DownloadDialog_Shown(object sender, EventArgs e)
         {
-            Client.DownloadFileAsync(new Uri(SetupFileURL), SetupFilePath);
+            Client.DownloadFileAsync(SetupFileURL, SetupFilePath);
         }
 
         private void Client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
