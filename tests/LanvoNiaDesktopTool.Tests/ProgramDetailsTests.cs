@@ -20,8 +20,7 @@ namespace LanvoNiaDesktopTool.Tests
         {
             string Folder = Path.Combine(Path.GetTempPath(), "LanvoNiaViewer-" + Guid.NewGuid());
             Directory.CreateDirectory(Folder);
-            File.WriteAllText(Path.Combine(Folder, "viewer.exe"), "#!/bin/sh\necho \"$1\" > " + Written + "\n");
-            Process.Start("chmod", "+x \"" + Path.Combine(Folder, "viewer.exe") + "\"").WaitForExit();
+            SiteFixture.WriteScript(Path.Combine(Folder, "viewer.exe"), "echo \"$1\" > " + Written);
             string WindowsFolder = "C:" + Folder.Replace('/', '\\');
             Directory.CreateDirectory(WindowsFolder);
             File.WriteAllText(WindowsFolder + @"\viewer.exe", "");

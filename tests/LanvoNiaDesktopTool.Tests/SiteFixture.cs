@@ -66,6 +66,13 @@ namespace LanvoNiaDesktopTool.Tests
             Control.GetType().GetMethod(Method, BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[] { Args.GetType() }, null).Invoke(Control, new object[] { Args });
         }
 
+        // Writes an executable shell script that runs Command.
+        public static void WriteScript(string ScriptPath, string Command)
+        {
+            File.WriteAllText(ScriptPath, "#!/bin/sh\n" + Command + "\n");
+            Process.Start("chmod", "+x \"" + ScriptPath + "\"").WaitForExit();
+        }
+
         // This Mono opens a URL by running an executable at <working folder>/http:/HOST/PATH, with
         // the URL as $0; one that writes $0 down tells which URL the program opened.
         public static string OpenedUrl(string Url, Action Open)
@@ -74,8 +81,7 @@ namespace LanvoNiaDesktopTool.Tests
             string Written = Path.GetTempFileName();
             File.Delete(Written);
             Directory.CreateDirectory(Path.GetDirectoryName(Opener));
-            File.WriteAllText(Opener, "#!/bin/sh\necho \"$0\" > " + Written + "\n");
-            Process.Start("chmod", "+x \"" + Opener + "\"").WaitForExit();
+            WriteScript(Opener, "echo \"$0\" > " + Written);
             try
             {
                 Open();
