@@ -67,8 +67,10 @@ namespace LanvoNia.org_Desktop_Tool
             // The selection below still runs after the modal download dialog closes.
             if (((Control)sender).Name == "DownloadProgram")
             {
-                DownloadDialog dd = new DownloadDialog(UniqueIcon, NameAndVersion, SetupFileURL);
-                dd.ShowDialog();
+                using (DownloadDialog dd = new DownloadDialog(UniqueIcon, NameAndVersion, SetupFileURL))
+                {
+                    dd.ShowDialog();
+                }
             }
             // Requires Parent to be a ListViewEx whose column 0 holds a ProgramDetails on every
             // row, so that only one row stays selected.
@@ -136,9 +138,11 @@ namespace LanvoNia.org_Desktop_Tool
                         return;
                 }
 
-                RegistryKey rkRegSubKey = rkRegRoot.OpenSubKey(regSubKey);
-
-                string testPath = (string)rkRegSubKey.GetValue(InstalledValue);
+                string testPath;
+                using (RegistryKey rkRegSubKey = rkRegRoot.OpenSubKey(regSubKey))
+                {
+                    testPath = (string)rkRegSubKey.GetValue(InstalledValue);
+                }
 
                 if (testPath != "")
                 {

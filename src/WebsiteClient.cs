@@ -14,7 +14,7 @@ namespace LanvoNia.org_Desktop_Tool
         public static bool Success { get; set; }
         public static string ErrorMessage { get; set; }
 
-        private static string BaseURL = "http://" + Program.BaseDomain + "/";
+        private static string BaseURL = "https://" + Program.BaseDomain + "/";
 
         public static List<FileExtension> LookupFileExtension(string Extension)
         {
@@ -55,10 +55,12 @@ namespace LanvoNia.org_Desktop_Tool
                     
                     if (Prog.Icon != "" && !Cache.IsDataCached("Icon" + Prog.Icon))
                     {
-                        WebClient wc = new WebClient();
-                        byte[] iconData;
-                        iconData = wc.DownloadData(BaseURL + "static/img/" + Prog.Icon);
-                        Cache.WriteCache("Icon" + Prog.Icon, iconData);
+                        using (WebClient wc = new WebClient())
+                        {
+                            byte[] iconData;
+                            iconData = wc.DownloadData(BaseURL + "static/img/" + Prog.Icon);
+                            Cache.WriteCache("Icon" + Prog.Icon, iconData);
+                        }
                     }
                 }
 
@@ -137,8 +139,10 @@ namespace LanvoNia.org_Desktop_Tool
         }
         private static string GetRequest(string URL)
         {
-            WebClient wc = new WebClient();
-            return wc.DownloadString(URL);
+            using (WebClient wc = new WebClient())
+            {
+                return wc.DownloadString(URL);
+            }
         }
     }
 }

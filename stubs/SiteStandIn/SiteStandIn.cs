@@ -1,10 +1,14 @@
-// Stand-in for the LanvoNia.org site, which can't be reached from here: a small HTTP server on
+// Stand-in for the LanvoNia.org site, which can't be reached from here: a small HTTPS server on
 // 127.0.0.1 that answers the desktop tool's requests from site-data.xml and the img/ and setup/
-// folders beside it. Start it with its port: SiteStandIn.exe PORT
+// folders beside it, with the certificate in site.pfx that its build makes. Start it with its
+// port: SiteStandIn.exe PORT
 using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Xml.Linq;
@@ -13,21 +17,25 @@ namespace SiteStandIn
 {
     public class Site
     {
-        private readonly HttpListener Listener = new HttpListener();
+        private readonly TcpListener Listener;
+        private readonly X509Certificate2 Certificate;
         private readonly string DataFolder;
         private readonly XElement Data;
+        private readonly int Port;
 
         public Site(string DataFolder, int Port)
         {
             this.DataFolder = DataFolder;
+            this.Port = Port;
             Data = XElement.Load(Path.Combine(DataFolder, "site-data.xml"));
-            Listener.Prefixes.Add("http://127.0.0.1:" + Port + "/");
+            Certificate = new X509Certificate2(Path.Combine(DataFolder, "site.pfx"), "");
+            Listener = new TcpListener(IPAddress.Loopback, Port);
         }
 
         public static void Main(string[] args)
         {
             new Site(AppDomain.CurrentDomain.BaseDirectory, int.Parse(args[0])).Start();
-            Console.WriteLine("LanvoNia.org stand-in listening on 127.0.0.1:" + args[0]);
+            Console.WriteLine("LanvoNia.org stand-in listening on https://127.0.0.1:" + args[0]);
             Thread.Sleep(Timeout.Infinite);
         }
 
@@ -43,23 +51,41 @@ namespace SiteStandIn
         {
             while (true)
             {
-                HttpListenerContext Context = Listener.GetContext();
-                byte[] Body = Answer(Context.Request.Url);
-                if (Body == null)
+                TcpClient Client = Listener.AcceptTcpClient();
+                ThreadPool.QueueUserWorkItem(State => Respond(Client));
+            }
+        }
+
+        // Answers one GET request on the connection, then closes it.
+        private void Respond(TcpClient Client)
+        {
+            try
+            {
+                using (Client)
+                using (SslStream Stream = new SslStream(Client.GetStream()))
                 {
-                    Context.Response.StatusCode = 404;
-                    Body = Encoding.UTF8.GetBytes("Not Found");
+                    Stream.AuthenticateAsServer(Certificate);
+                    StreamReader Reader = new StreamReader(Stream, Encoding.ASCII);
+                    string Target = Reader.ReadLine().Split(' ')[1];
+                    while (!string.IsNullOrEmpty(Reader.ReadLine()))
+                    {
+                    }
+
+                    byte[] Body = Answer(new Uri("https://127.0.0.1:" + Port + Target));
+                    string Status = "200 OK";
+                    if (Body == null)
+                    {
+                        Status = "404 Not Found";
+                        Body = Encoding.UTF8.GetBytes("Not Found");
+                    }
+                    byte[] Head = Encoding.ASCII.GetBytes("HTTP/1.1 " + Status + "\r\nContent-Length: " + Body.Length + "\r\nConnection: close\r\n\r\n");
+                    Stream.Write(Head, 0, Head.Length);
+                    Stream.Write(Body, 0, Body.Length);
                 }
-                try
-                {
-                    Context.Response.ContentLength64 = Body.Length;
-                    Context.Response.OutputStream.Write(Body, 0, Body.Length);
-                    Context.Response.Close();
-                }
-                catch (HttpListenerException)
-                {
-                    // The client went away, e.g. a download that was cancelled.
-                }
+            }
+            catch (Exception)
+            {
+                // The client went away, e.g. a download that was cancelled.
             }
         }
 
@@ -116,7 +142,7 @@ namespace SiteStandIn
             foreach (string Name in Names)
             {
                 if (Name == "SetupURL")
-                    Response.Append("<SetupURL>http://" + Url.Authority + "/static/setup/" + (string)Element.Attribute("Setup") + "</SetupURL>");
+                    Response.Append("<SetupURL>https://" + Url.Authority + "/static/setup/" + (string)Element.Attribute("Setup") + "</SetupURL>");
                 else
                     Response.Append(Tag(Element, Name));
             }

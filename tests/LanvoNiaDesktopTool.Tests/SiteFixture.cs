@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
 using LanvoNia.org_Desktop_Tool;
@@ -30,6 +31,10 @@ namespace LanvoNiaDesktopTool.Tests
             Environment.SetEnvironmentVariable("LANVONIA_BASE_DOMAIN", Domain);
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Path.GetTempPath(), "LanvoNiaTests-" + Guid.NewGuid()));
             new SiteStandIn.Site(AppDomain.CurrentDomain.BaseDirectory, Port).Start();
+
+            // Trusts the stand-in's own certificate, as the README has a user add it to the trust store.
+            string SiteCertificate = new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "site.crt")).GetCertHashString();
+            ServicePointManager.ServerCertificateValidationCallback = (Sender, Certificate, Chain, Errors) => Certificate.GetCertHashString() == SiteCertificate;
         }
 
         public static void PumpUntil(Func<bool> Condition)

@@ -27,7 +27,7 @@ namespace LanvoNiaDesktopTool.Tests
             LanvoNiaProgram Packer = Cab.Programs[1];
             Assert.Equal("InstallDir", Packer.InstalledValue);
             Assert.Equal("packer.exe", Packer.InstalledExe);
-            Assert.Equal("http://" + SiteFixture.Domain + "/static/setup/archivepacker-setup.exe", Packer.SetupFileURL);
+            Assert.Equal("https://" + SiteFixture.Domain + "/static/setup/archivepacker-setup.exe", Packer.SetupFileURL);
 
             Assert.True(Cache.IsDataCached("Iconcabviewer.png"));
             Assert.Equal(File.ReadAllBytes("img/cabviewer.png"), Cache.ReadCache("Iconcabviewer.png"));
