@@ -6,6 +6,10 @@ namespace LanvoNia.org_Desktop_Tool
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Client.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
