@@ -37,8 +37,7 @@ namespace LanvoNia.org_Desktop_Tool
             foreach (Match ExtensionMatch in FileExtensions)
             {
                 int ID = int.Parse(Regex.Match(ExtensionMatch.Groups[1].Value, "<ID>(.+?)</ID>").Groups[1].Value);
-                string slastmodified = Regex.Match(ExtensionMatch.Groups[1].Value, "<LastModified>(.+?)</LastModified>").Groups[1].Value;
-                DateTime lastmodified = DateTime.Parse(slastmodified);
+                DateTime lastmodified = DateTime.Parse(Regex.Match(ExtensionMatch.Groups[1].Value, "<LastModified>(.+?)</LastModified>").Groups[1].Value);
 
                 FileExtension FE = FileExtension.FromID(ID, lastmodified);
                 FE.Programs = new List<LanvoNiaProgram>();
@@ -57,8 +56,7 @@ namespace LanvoNia.org_Desktop_Tool
                     {
                         using (WebClient wc = new WebClient())
                         {
-                            byte[] iconData;
-                            iconData = wc.DownloadData(BaseURL + "static/img/" + Prog.Icon);
+                            byte[] iconData = wc.DownloadData(BaseURL + "static/img/" + Prog.Icon);
                             Cache.WriteCache("Icon" + Prog.Icon, iconData);
                         }
                     }
