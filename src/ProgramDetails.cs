@@ -45,7 +45,7 @@ namespace LanvoNia.org_Desktop_Tool
 
         public void Control_DoubleClick(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start(LanvoNiaURL);
+            Process.Start(LanvoNiaURL);
         }
 
         public void SetToNormal()

@@ -27,7 +27,7 @@ namespace LanvoNia.org_Desktop_Tool
             if (XML.Contains("<Found>False</Found>"))
             {
                 ErrorMessage = "LanvoNia.org doesn't have any information about ." + Extension.ToUpper() + " files. What would you like to do?";
-                throw new System.Exception();
+                throw new Exception();
             }
 
             List<FileExtension> Results = new List<FileExtension>();
