@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
 using System.IO;
-using Microsoft.Win32;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Text.RegularExpressions;
-using System.Web;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 
